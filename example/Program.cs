@@ -1,4 +1,3 @@
-// The start: plays the engine, a frame of a quarter second for each line read.
 using System;
 using UnityEngine;
 

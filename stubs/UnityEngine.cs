@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine, which does not run here: only what the script and the start call.
+// Stand-in for the Unity engine: only what the script and the start call.
 using System.Collections.Generic;
 using System.Reflection;
 
