@@ -32,6 +32,7 @@ public class AnimatorScript : MonoBehaviour
     {
             if (Input.GetKeyDown(KeyCode.Mouse0))
             {
+                CancelInvoke();
                 anim.SetInteger("ArcherState", 1);
             }
 
@@ -49,6 +50,7 @@ public class AnimatorScript : MonoBehaviour
 
 	public void aimButton ()
 	{
+        CancelInvoke();
         fire = true;
 		animate = true;
    

@@ -27,6 +27,7 @@ public class MonoBehaviour
 
     public T GetComponent<T>() => (T)(object)animator;
     public void Invoke(string method, float delay) => invoked.Add((time + delay, method));
+    public void CancelInvoke() => invoked.Clear();
 
     public void SendMessage(string method)
     {
